@@ -1,0 +1,8 @@
+namespace SpExec.Recorder.Types.UI
+{
+    public enum UIMode
+    {
+        Standard = 0,
+        Compact
+    }
+}
