@@ -1,0 +1,6 @@
+namespace Zentevik.GALNENIA.SpeechExec.Shared
+{
+    public enum enAcousticRecordingStartedIndicationLevel
+    {
+    }
+}
